@@ -91,6 +91,8 @@ namespace testUpos
                 // 3600 gives "3.6".
                 systemInfo.Add("MaxClockSpeed", this.Division(item["MaxClockSpeed"], 1000, 1));
                 systemInfo.Add("NumberOfCores", item["NumberOfCores"].ToString());
+                // Only the first processor is read; a second socket would add its keys again.
+                break;
             }
             foreach (ManagementObject item in gpuItems)
             {

@@ -55,6 +55,7 @@ namespace testUpos.Tests
                 "SystemDrive=C:", "TotalVisibleMemorySize=8300000",
                 "[Win32_BaseBoard]", "Manufacturer=Board Co", "Product=B1",
                 "[Win32_Processor]", "Name=  Test CPU  ", "MaxClockSpeed=3600", "NumberOfCores=4",
+                "[Win32_Processor]", "Name=Second CPU", "MaxClockSpeed=2400", "NumberOfCores=2",
                 "[Win32_VideoController]", "Caption=First GPU", "AdapterRAM=1024",
                 "CurrentHorizontalResolution=1920", "CurrentVerticalResolution=1080",
                 "[Win32_VideoController]", "Caption=Second GPU", "AdapterRAM=2048",
